@@ -1,0 +1,367 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.IO;
+using ZenbeNia.Device;
+using ZenbeNia.Device.Core;
+using ZenbeNia.Device.Options;
+using ZenbeNia.Device.Scan;
+using Rallerex.WinCE.RallerexServices;
+using System.Windows.Forms;
+using System.Reflection;
+using ZenbeNia.Device.LCD;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Rallerex.WinCE.IO
+{
+    public class IOServices
+    {
+        #region 参数
+
+        /// <summary>
+        /// 当前用户
+        /// </summary>
+        public static WinCECurrentUser CurrentUser = null;
+
+        /// <summary>
+        /// WebService服务
+        /// </summary>
+        public static RallerexServices.RallerexServices WCF = null;
+
+        /// <summary>
+        /// 方法
+        /// </summary>
+        public static RallerexServices.Function Func = null;
+
+        /// <summary>
+        /// 通信秘钥
+        /// </summary>
+        public static string key = "YOUR_SERVICE_KEY";
+
+        /// <summary>
+        /// 配置文件路径
+        /// </summary>
+        public static string XmlConfig
+        {
+            get 
+            { 
+                return Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + "\\config.xml";
+            }
+        }
+
+        #endregion
+
+        #region 函数
+
+        /// <summary>
+        /// WCF连接
+        /// </summary>
+        /// <returns></returns>
+        public static bool WCF_Connection()
+        {
+            bool Success = false;
+            string File = XmlConfig;
+            string ip = "";
+            if (System.IO.File.Exists(File))
+            {
+                try
+                {
+                    XmlDocument XMLDoc = new XmlDocument();
+
+                    XMLDoc.Load(File);
+
+                    ip = XMLDoc.FirstChild.InnerText;
+
+                    Success = WCF_Connection(ip);
+                }
+                catch (Exception ex)
+                {
+                    System.IO.File.Delete(File);
+
+                    AlertWrong(ErrMessage(ex.Message));
+                }
+            }
+
+            return Success;
+        }
+
+        /// <summary>
+        /// WCF连接
+        /// </summary>
+        /// <returns></returns>
+        public static bool WCF_Connection(string ip)
+        {
+            if (WCF == null)
+            {
+                WCF = new RallerexServices.RallerexServices();
+            }
+            WCF.Url = "http://" + ip + "/RallerexServices.svc";
+            string jam = WCF.Connection(key);
+            if (jam.Equals(key))
+            {
+                return true;
+            }
+            else
+            {
+                AlertWrong("非法接入！");
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 截取返回异常信息
+        /// </summary>
+        /// <param name="Line"></param>
+        /// <returns></returns>
+        public static string ErrMessage(string Line)
+        {
+            string[] value;
+
+            value = Regex.Split(Line, "System.Exception: ", RegexOptions.IgnoreCase);
+            if (value.Length > 1)
+            {
+                string[] array = Regex.Split(value[1], "\n", RegexOptions.IgnoreCase);
+                return array[0];
+            }
+
+            value = Regex.Split(Line, "服务器无法处理请求。 ---> ", RegexOptions.IgnoreCase);
+            if (value.Length > 1)
+            {
+                string[] array = Regex.Split(value[1], "\n", RegexOptions.IgnoreCase);
+                return array[0];
+            }
+
+            return Line;
+        }
+
+        /// <summary>
+        /// 提示确认
+        /// </summary>
+        /// <param name="msg"></param>
+        /// <returns></returns>
+        public static bool Confirm(string msg)
+        {
+            bool boole = true;
+            DialogResult dr = MessageBox.Show(msg, "警 告", MessageBoxButtons.YesNo, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+            if (dr == DialogResult.No)
+            {
+                boole = false;
+            }
+            return boole;
+        }
+
+        /// <summary>
+        /// 警告
+        /// </summary>
+        /// <param name="msg"></param>
+        public static void AlertWrong(string msg)
+        {
+            MessageBox.Show(msg, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+        }
+
+        /// <summary>
+        /// 提示
+        /// </summary>
+        /// <param name="msg"></param>
+        public static void AlertRight(string msg)
+        {
+            MessageBox.Show(msg, "信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+        }
+
+        /// <summary>
+        /// 初始化扫描仪
+        /// </summary>
+        public static void ScanOpen()
+        {
+            Sys.Initilize();
+
+            System.Threading.Thread.Sleep(500);
+
+            Scanner.Initilize();
+        }
+
+        /// <summary>
+        /// 关闭扫描仪
+        /// </summary>
+        public static void ScanClose()
+        {
+            Scanner.Deinitilize();
+            System.Threading.Thread.Sleep(500);
+            Sys.Deinitilize();
+        }
+
+        /// <summary>
+        /// 扫描
+        /// </summary>
+        /// <param name="e"></param>
+        /// <returns></returns>
+        public static string Scan(KeyEventArgs e)
+        {
+            string txt = "";
+
+            if (e.KeyValue == 131)
+            {
+                txt = Scanner.StartScanDim2(ScanType.Code128, Encoding.UTF8);
+
+                Scanner.ScanSuccessSound(Scanner._scansoundtype);
+            }
+
+            return txt;
+        }
+
+        /// <summary>
+        /// 方向键输入
+        /// </summary>
+        /// <param name="up"></param>
+        /// <param name="down"></param>
+        /// <param name="ok"></param>
+        /// <param name="e"></param>
+        public static void MachineEvent(Control up, Control down, OKEvent ok, KeyEventArgs e)
+        {
+            if (e.KeyValue == 38 && up != null)
+            {
+                up.Focus();
+            }
+
+            if (e.KeyValue == 40 && down != null)
+            {
+                down.Focus();
+            }
+
+            if (e.KeyValue == 13 && ok != null)
+            {
+                ok();
+            }
+        }
+
+        /// <summary>
+        /// 开始等待
+        /// </summary>
+        public static void CursorBegin()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+        }
+
+        /// <summary>
+        /// 结束等待
+        /// </summary>
+        public static void CursorEnd()
+        {
+            Cursor.Current = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 解析条码
+        /// </summary>
+        /// <param name="barcode"></param>
+        /// <returns></returns>
+        public static BarCodeInfo ResolveBarCode(string barcode)
+        {
+            BarCodeInfo model = new BarCodeInfo();
+            if (!String.IsNullOrEmpty(barcode))//-------------解析条形码
+            {
+                string[] ar = barcode.Split('-');
+
+                model.Product = WCF.SearchProduct(ar[0], key);
+
+                model.BatchNo = ar[1];
+
+                model.HuoZhu = WCF.SearchCompany(Convert.ToInt32(ar[2]), true, key);
+
+                model.SalseCompany = WCF.SearchCompany(Convert.ToInt32(ar[3]), true, key);
+
+                if (model.Product == null || model.HuoZhu == null || model.SalseCompany == null) { throw new Exception(); }
+            }
+
+            return model;
+        }
+
+        /// <summary>
+        /// 数量解析
+        /// </summary>
+        /// <param name="txt"></param>
+        /// <param name="counts"></param>
+        /// <returns></returns>
+        public static bool ToDecimal(TextBox txt, out decimal counts)
+        {
+            counts = 0;
+            bool boole = true;
+            try
+            {
+                counts = Convert.ToDecimal(txt.Text);
+            }
+            catch
+            {
+                AlertWrong("请输入正确数字！");
+                txt.Focus();
+                boole = false;
+            }
+            return boole;
+        }
+
+        /// <summary>
+        /// 结单
+        /// </summary>
+        public static void CloseOrder(Button btn)
+        {
+            btn.Visible = false;
+            var function = CurrentUser.UserModels.Where(p => p._cSYSFuncParentID == Func._cSYSFunID && p._cFuncBrevity == "4");
+            if (function != null && function.Count() > 0)
+            {
+                btn.Visible = true;
+            }
+            else
+            {
+                btn.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// ListView绑定
+        /// </summary>
+        public static void ListViewLoad<T>(T[] dataSources, ListView lv, string firstField, Dictionary<string, string>.KeyCollection columns)
+        {
+            lv.Items.Clear();
+
+            foreach (var model in dataSources)
+            {
+                var Item = new ListViewItem();
+                Item.Tag = model;
+
+                foreach (var value in columns)
+                {
+                    object ob = model.GetType().GetProperty(value).GetValue(model, null);
+
+                    if (ob == null) { ob = ""; }
+
+                    if (value.Equals(firstField))
+                    {
+                        Item.Text = ob.ToString();
+                    }
+                    else
+                    {
+                        var sbItem = new ListViewItem.ListViewSubItem();
+
+                        sbItem.Text = ob.ToString();
+
+                        Item.SubItems.Add(sbItem);
+                    }
+                }
+
+                lv.Items.Add(Item);
+            }
+        }
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// 确认回调
+        /// </summary>
+        public delegate void OKEvent();
+
+        #endregion
+    }
+}
