@@ -78,9 +78,10 @@ namespace ZenbeNia.Device
             // The resource name is built from the lower-cased enum name, so an embedded file must
             // be named to match, for example ScanError gives "scanerror.wav".
             string resname = string.Format("ZenbeNia.Device.Resources.{0}.wav", stype.ToString().ToLower());
-            // The cast assumes the manifest stream is a MemoryStream. A missing resource returns
-            // null, and the ToArray call then throws.
-            MemoryStream ms = (MemoryStream)Assembly.GetExecutingAssembly().GetManifestResourceStream(resname);
+            // The manifest stream is copied into memory. A missing resource returns null, and the
+            // copy then throws.
+            MemoryStream ms = new MemoryStream();
+            Assembly.GetExecutingAssembly().GetManifestResourceStream(resname).CopyTo(ms);
 
             // SND_MEMORY with SND_ASYNC plays from the managed array while the call has already
             // returned.

@@ -5,12 +5,10 @@ using System.Text;
 using System.IO;
 using ZenbeNia.Device;
 using ZenbeNia.Device.Core;
-using ZenbeNia.Device.Options;
 using ZenbeNia.Device.Scan;
 using Rallerex.WinCE.RallerexServices;
 using System.Windows.Forms;
 using System.Reflection;
-using ZenbeNia.Device.LCD;
 using System.Xml;
 using System.Text.RegularExpressions;
 

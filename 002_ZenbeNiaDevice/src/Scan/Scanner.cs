@@ -13,10 +13,10 @@ namespace ZenbeNia.Device.Scan
     public class Scanner
     {
         /// <summary>
-        /// CodeBase is a path string (a URI form on desktop frameworks), so the directory is taken
-        /// from it as text and the file names below are joined to it with a backslash.
+        /// CodeBase is a URI on desktop frameworks, so the directory is taken from its local path
+        /// and the file names below are joined to it with a backslash.
         /// </summary>
-        private static string filediretCe = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+        private static string filediretCe = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         private static string errorsSound = string.Format("{0}\\ScanError.wav", filediretCe);
         private static string scanSound = string.Format("{0}\\ScanSound.wav", filediretCe);
         private static string emptySound = string.Format("{0}\\ScanEmpty.wav", filediretCe);
@@ -262,14 +262,15 @@ namespace ZenbeNia.Device.Scan
         /// </summary>
         public static void ScanWainingSound()
         {
-            // There is no else here. When the file exists, both it and the embedded sound are
-            // played asynchronously.
+            // A WAV file beside the assembly takes precedence over the embedded sound.
             if (isExistsEmptySound)
             {
                 SoundPlay.Play(emptySound);
             }
-
-            SoundPlay.Play(SoundType.ScanEmpty);
+            else
+            {
+                SoundPlay.Play(SoundType.ScanEmpty);
+            }
         }
 
         /// <summary>

@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Builds everything (Rallerex.slnx) and runs all tests headless under Xvfb with the NUnit 3 console
+# runner under Mono. The result file is tests/TestResult.xml; the exit code is the failure count.
+set -e
+cd "$(dirname "$0")/.."
+dotnet build Rallerex.slnx -nologo -v q
+export MONO_IOMAP=all
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe"
+xvfb-run -a mono "$runner" --noheader --result=tests/TestResult.xml \
+    tests/ZenbeNia.Device.Tests/bin/Debug/ZenbeNia.Device.Tests.dll
