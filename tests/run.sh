@@ -7,4 +7,4 @@ dotnet build Rallerex.slnx -nologo -v q
 export MONO_IOMAP=all
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe"
 xvfb-run -a mono "$runner" --noheader --result=tests/TestResult.xml \
-    tests/ZenbeNia.Device.Tests/bin/Debug/ZenbeNia.Device.Tests.dll
+    tests/ZenbeNia.Device.Tests/bin/Debug/ZenbeNia.Device.Tests.dll tests/Rallerex.WinCE.Tests/bin/Debug/Rallerex.WinCE.Tests.dll

@@ -2,6 +2,133 @@ namespace Rallerex.WinCE.RallerexServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IRallerexServices", Namespace="http://tempuri.org/")]
+    public partial class RallerexServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <summary>
+        /// SOAP 1.1 client of the Rallerex web service. IOServices.WCF_Connection sets Url from the
+        /// configured server address before any call.
+        /// </summary>
+        public RallerexServices() {
+            this.Url = "http://localhost/RallerexServices.svc";
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/Connection", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Connection([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("Connection", new object[] {
+                        key});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/Login", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public WinCECurrentUser Login([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string loginName, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string password, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("Login", new object[] {
+                        loginName,
+                        password,
+                        key});
+            return ((WinCECurrentUser)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/SearchCheckPlans", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/Rallerex.Entity")]
+        public V_CheckPlan[] SearchCheckPlans([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("SearchCheckPlans", new object[] {
+                        user,
+                        key});
+            return ((V_CheckPlan[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/SearchProduct", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public V_Product SearchProduct([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string productCode, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("SearchProduct", new object[] {
+                        productCode,
+                        key});
+            return ((V_Product)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/SearchCompany", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public Company SearchCompany(int companyID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool companyIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("SearchCompany", new object[] {
+                        companyID,
+                        companyIDSpecified,
+                        key});
+            return ((Company)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/StockCheck", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ExecuteResult StockCheck([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] CheckDetail detail, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("StockCheck", new object[] {
+                        detail,
+                        user,
+                        key});
+            return ((ExecuteResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/DeleteCheckDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ExecuteResult DeleteCheckDetail(int checkID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool checkIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string planNo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("DeleteCheckDetail", new object[] {
+                        checkID,
+                        checkIDSpecified,
+                        planNo,
+                        user,
+                        key});
+            return ((ExecuteResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/DeleteCheckDetailAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ExecuteResult DeleteCheckDetailAll([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string planNo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("DeleteCheckDetailAll", new object[] {
+                        user,
+                        planNo,
+                        key});
+            return ((ExecuteResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/SearchCheckDetails", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/Rallerex.Entity")]
+        public V_CheckDetail[] SearchCheckDetails([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string planNo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string barCode, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("SearchCheckDetails", new object[] {
+                        planNo,
+                        barCode,
+                        user,
+                        key});
+            return ((V_CheckDetail[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRallerexServices/DeleteCheckDetailByBarCode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ExecuteResult DeleteCheckDetailByBarCode([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string barCode, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string planNo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] V_User user, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string key) {
+            object[] results = this.Invoke("DeleteCheckDetailByBarCode", new object[] {
+                        barCode,
+                        planNo,
+                        user,
+                        key});
+            return ((ExecuteResult)(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Rallerex.Entity")]
     public class V_StockInOutOrderDetail {
         
