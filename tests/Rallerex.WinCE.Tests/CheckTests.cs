@@ -116,16 +116,20 @@ namespace Rallerex.WinCE.Tests
             Ui.Run(() => Box<Button>("button1").PerformClick());
             Assert.That(Ui.Messages.Last(), Is.EqualTo("请扫描物资条码！"));
 
+            Ui.Messages.Clear();
+            Scan("textBox2", "P999-B20261201-1-2");
+            Scan("textBox2", "P001");
+            Assert.That(Ui.Messages, Is.EqualTo(new[] { "物资条码不正确，请重新扫描！", "物资条码不正确，请重新扫描！" }));
+            Box<TextBox>("textBox5").Text = "12";
+            Ui.Run(() => Box<Button>("button1").PerformClick());
+            Assert.That(Ui.Messages.Last(), Is.EqualTo("请扫描物资条码！"), "an unresolved item barcode is not saved");
+            Assert.That(check.Visible, Is.True);
+
             Scan("textBox2", "P001-B20261201-1-2");
             Box<TextBox>("textBox5").Text = "十二";
             Ui.Messages.Clear();
             Ui.Run(() => Box<Button>("button1").PerformClick());
             Assert.That(Ui.Messages.First(), Is.EqualTo("请输入正确数字！"));
-
-            Ui.Messages.Clear();
-            Scan("textBox2", "P999-B20261201-1-2");
-            Scan("textBox2", "P001");
-            Assert.That(Ui.Messages, Is.EqualTo(new[] { "物资条码不正确，请重新扫描！", "物资条码不正确，请重新扫描！" }));
 
             Assert.That(Held(""), Is.Empty);
             Assert.That(Box<Button>("button1").Enabled, Is.True, "every refusal lets the next save run");

@@ -549,7 +549,9 @@ namespace Rallerex.WinCE.Stock
                 button1.Enabled = true;
                 return;
             }
-            if (string.IsNullOrEmpty(textBox2.Text.Trim()))
+            // checkDetail is null until an item barcode resolves, so an unresolved barcode is
+            // refused like an empty one.
+            if (string.IsNullOrEmpty(textBox2.Text.Trim()) || checkDetail == null)
             {
                 IOServices.AlertWrong("请扫描物资条码！");
                 tbCode.Focus();
@@ -590,8 +592,8 @@ namespace Rallerex.WinCE.Stock
                 ProductName.Text = "";
                 spec.Text = "";
                 label10.Text = "";
-                // Cleared so the next save needs a fresh item scan. checkDetail is rebuilt only in
-                // textBox2_KeyDown.
+                // Cleared so the next save is refused until an item is scanned again. checkDetail
+                // is rebuilt only in textBox2_KeyDown.
                 checkDetail = null;//清除检验对象
                 // The bin and pallet are kept, so more items on the same pallet need only an item
                 // scan.
@@ -685,7 +687,7 @@ namespace Rallerex.WinCE.Stock
                     textBox5.Text = "1";
 
                     // Built only after the barcode resolves. A failed resolve returns before this
-                    // and leaves checkDetail as it was.
+                    // and leaves checkDetail as it was (null after a save, so that save is refused).
                     checkDetail = new CheckDetail();
                     checkDetail._barCode = textBox2.Text;
                     checkDetail._BatchNo = info.BatchNo;
