@@ -549,8 +549,6 @@ namespace Rallerex.WinCE.Stock
                 button1.Enabled = true;
                 return;
             }
-            // checkDetail is null until an item barcode resolves, so an unresolved barcode is
-            // refused like an empty one.
             if (string.IsNullOrEmpty(textBox2.Text.Trim()) || checkDetail == null)
             {
                 IOServices.AlertWrong("请扫描物资条码！");
