@@ -123,16 +123,16 @@ namespace Rallerex.WinCE.Tests
         }
 
         [Test]
-        public void UnreachableAddressIsShownAndNotKept()
+        public void UnreachableAddressIsShownAndNotSaved()
         {
             File.WriteAllText(IOServices.XmlConfig, "<ip>127.0.0.1:1</ip>");
-            Show("127.0.0.1:1", "admin", "123456");
+            Show("127.0.0.1:2", "admin", "123456");
             Assert.That(Ui.Messages, Has.Count.EqualTo(1), "the saved address fails on load");
-            Assert.That(File.Exists(IOServices.XmlConfig), Is.False, "and is deleted");
+            Assert.That(File.Exists(IOServices.XmlConfig), Is.True, "and is kept for the next start");
 
             Assert.That(LogIn(), Is.Null);
             Assert.That(Ui.Messages, Has.Count.EqualTo(2), "the typed address fails too");
-            Assert.That(File.Exists(IOServices.XmlConfig), Is.False);
+            Assert.That(File.ReadAllText(IOServices.XmlConfig), Is.EqualTo("<ip>127.0.0.1:1</ip>"), "and is not saved");
         }
 
         [Test]

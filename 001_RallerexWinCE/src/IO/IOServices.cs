@@ -76,7 +76,11 @@ namespace Rallerex.WinCE.IO
                 }
                 catch (Exception ex)
                 {
-                    System.IO.File.Delete(File);
+                    // Only an unreadable file is dropped; a failed connection keeps the saved address.
+                    if (ex is XmlException)
+                    {
+                        System.IO.File.Delete(File);
+                    }
 
                     AlertWrong(ErrMessage(ex.Message));
                 }

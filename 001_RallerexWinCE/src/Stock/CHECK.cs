@@ -552,7 +552,7 @@ namespace Rallerex.WinCE.Stock
             if (string.IsNullOrEmpty(textBox2.Text.Trim()) || checkDetail == null)
             {
                 IOServices.AlertWrong("请扫描物资条码！");
-                tbCode.Focus();
+                textBox2.Focus();
                 button1.Enabled = true;
                 return;
             }
@@ -577,7 +577,15 @@ namespace Rallerex.WinCE.Stock
             checkDetail._CreateUser = IOServices.CurrentUser.UserInfo._cEmpID;
             checkDetail._PlanNO = VChkPlan._PlanNO;
             checkDetail._PalletCode = tbCode.Text;
-            result = IOServices.WCF.StockCheck(checkDetail, IOServices.CurrentUser.UserInfo, IOServices.key);
+            try
+            {
+                result = IOServices.WCF.StockCheck(checkDetail, IOServices.CurrentUser.UserInfo, IOServices.key);
+            }
+            catch (Exception ex)
+            {
+                // A failed call is shown as a refused save below, which re-enables the button.
+                result.ErrorMsg = IOServices.ErrMessage(ex.Message);
+            }
             IOServices.CursorEnd();
 
             if (result.IsSucccess)
