@@ -68,6 +68,11 @@ namespace ZenbeNia.Device
             SND_RESOURCE = 0x00040004
         }
 
+        /// <summary>
+        /// The WAV that is playing from memory, pinned while it plays.
+        /// </summary>
+        private static GCHandle playing;
+
         private SoundPlay()
         {
 
@@ -84,8 +89,15 @@ namespace ZenbeNia.Device
             Assembly.GetExecutingAssembly().GetManifestResourceStream(resname).CopyTo(ms);
 
             // SND_MEMORY with SND_ASYNC plays from the managed array while the call has already
-            // returned.
-            WCE_PlaySoundBytes(ms.ToArray(), IntPtr.Zero, (int)Flags.SND_MEMORY | (int)Flags.SND_ASYNC);
+            // returned, so the array stays pinned until the next sound from memory replaces it.
+            byte[] wav = ms.ToArray();
+            GCHandle handle = GCHandle.Alloc(wav, GCHandleType.Pinned);
+            WCE_PlaySoundBytes(wav, IntPtr.Zero, (int)Flags.SND_MEMORY | (int)Flags.SND_ASYNC);
+            if (playing.IsAllocated)
+            {
+                playing.Free();
+            }
+            playing = handle;
         }
 
         public static void Play(string filename)

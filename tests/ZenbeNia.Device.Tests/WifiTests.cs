@@ -78,6 +78,13 @@ namespace ZenbeNia.Device.Tests
                 WifiUtility.IsListen = false;
                 Assert.That(last, Is.EqualTo(3));
                 Assert.That(first, Is.EqualTo(-1), "only the handler added last is called");
+
+                Thread ticks = new Thread(() => { for (int i = 0; i < 5000; i++) WifiUtility.WifisemaphoreChanged(null); });
+                ticks.Start();
+                int seen = 3;
+                while (ticks.IsAlive && seen == 3) seen = WifiUtility.CurrentSemph;
+                ticks.Join();
+                Assert.That(seen, Is.EqualTo(3), "a reader beside a running tick sees no false level");
             }
             finally
             {

@@ -188,21 +188,23 @@ namespace ZenbeNia.Device.Net
         public static void WifisemaphoreChanged(Object obj)
         {
             // Maps the absolute RSSI to a level from 0 to 5. For example, -72 gives 3 and -55
-            // gives 5. A reading of 0 leaves the level at 0.
-            _semp = 0;
-            realsemph = PosModule.GetFirstWirelessRssi();
-            if (Math.Abs(realsemph) >= 90)
-                _semp = 0;
-            else if (Math.Abs(realsemph) >= 80 && Math.Abs(realsemph) < 90)
-                _semp = 1;
-            else if (Math.Abs(realsemph) > 75 && Math.Abs(realsemph) < 80)
-                _semp = 2;
-            else if (Math.Abs(realsemph) > 70 && Math.Abs(realsemph) <= 75)
-                _semp = 3;
-            else if (Math.Abs(realsemph) > 60 && Math.Abs(realsemph) <= 70)
-                _semp = 4;
-            else if (Math.Abs(realsemph) > 0 && Math.Abs(realsemph) <= 60)
-                _semp = 5;
+            // gives 5. A reading of 0 leaves the level at 0. The level is worked out in locals, so
+            // a reader or an overlapping tick never sees a level this tick has not finished.
+            int semp = 0;
+            int rssi = realsemph = PosModule.GetFirstWirelessRssi();
+            if (Math.Abs(rssi) >= 90)
+                semp = 0;
+            else if (Math.Abs(rssi) >= 80 && Math.Abs(rssi) < 90)
+                semp = 1;
+            else if (Math.Abs(rssi) > 75 && Math.Abs(rssi) < 80)
+                semp = 2;
+            else if (Math.Abs(rssi) > 70 && Math.Abs(rssi) <= 75)
+                semp = 3;
+            else if (Math.Abs(rssi) > 60 && Math.Abs(rssi) <= 70)
+                semp = 4;
+            else if (Math.Abs(rssi) > 0 && Math.Abs(rssi) <= 60)
+                semp = 5;
+            _semp = semp;
 
             // Only the most recently added handler is invoked. Earlier subscribers are never
             // called.
@@ -210,7 +212,7 @@ namespace ZenbeNia.Device.Net
             {
                 Delegate[] ds = _wifisemaphorechanged.GetInvocationList();
 
-                ((WIFISemaphoreHandler)ds[ds.Length - 1]).Invoke(_semp);
+                ((WIFISemaphoreHandler)ds[ds.Length - 1]).Invoke(semp);
 
             }
         }
@@ -237,11 +239,10 @@ namespace ZenbeNia.Device.Net
                 }
                 return "";
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                // An exception message is returned in place of the card information, so a caller
-                // sees it as an ordinary string.
-                return e.Message;
+                // A failed query returns no card information, as when the module is not loaded.
+                return "";
             }
         }
         /// <summary>
