@@ -7,4 +7,4 @@ dotnet build Rallerex.slnx -nologo -v q
 mono stubs/server/bin/Debug/RallerexServer.exe 127.0.0.1 "${PORT:-8731}" &
 trap 'kill $!' EXIT
 export MONO_IOMAP=all DEVICE_SCAN_FILE="${DEVICE_SCAN_FILE:-$PWD/scan.txt}"
-mono 001_RallerexWinCE/bin/Debug/Rallerex.WinCE.exe
+mono Rallerex.WinCE/bin/Debug/Rallerex.WinCE.exe

@@ -1,6 +1,6 @@
 /*
  * STAND-IN for the handheld's native device DLLs; it is not the real device.
- * Built by 002_ZenbeNiaDevice/ZenbeNia.Device.csproj into three copies, one per DLL that
+ * Built by ZenbeNia.Device/ZenbeNia.Device.csproj into three copies, one per DLL that
  * ZenbeNia.Device imports:
  *   libPosModule.so  PosModule.dll  (I/O module, scanner, beeper, motor, WiFi module, printer pairing)
  *   libCoreDll.so    CoreDll.DLL    (PlaySound; mapped by ZenbeNia.Device.dll.config)
