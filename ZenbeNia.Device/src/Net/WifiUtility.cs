@@ -230,11 +230,10 @@ namespace ZenbeNia.Device.Net
                 {
                     if (PosModule.GetFirstWirelessCard(ref buffer[0]))
                     {
-                        // Only the first 50 of the 901 bytes are decoded. The empty char array
-                        // passed to TrimEnd makes it trim whitespace rather than NULs.
+                        // Only the first 50 of the 901 bytes are decoded, and trailing NULs are
+                        // trimmed.
                         string str = System.Text.Encoding.ASCII.GetString(buffer, 0, 50);
-                        char[] chs = new char[901];
-                        return str.TrimEnd(chs);
+                        return str.TrimEnd(new char[] { '\0' });
                     }
                 }
                 return "";

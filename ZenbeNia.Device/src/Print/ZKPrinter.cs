@@ -217,8 +217,7 @@ namespace ZenbeNia.Device.Print
         /// <returns></returns>
         public bool PrintPage()
         {
-            bool ret = zp_page_print();
-            return ret;
+            return zp_page_print();
         }
         /// <summary>
         /// Creates the native page buffer. The sizes are in millimetres, as the zp_page_create
@@ -226,8 +225,7 @@ namespace ZenbeNia.Device.Print
         /// </summary>
         public bool CreatePrintPage(double pagewidth, double pageheight, bool rotate)
         {
-            bool ret = zp_page_create(pagewidth, pageheight, rotate);
-            return ret;
+            return zp_page_create(pagewidth, pageheight, rotate);
         }
         /// <summary>
         /// 走纸到标记处
@@ -236,8 +234,7 @@ namespace ZenbeNia.Device.Print
         /// <returns></returns>
         public bool GotoMarkAny(int maxFeedMm)
         {
-            bool ret = zp_goto_mark_any(maxFeedMm);
-            return ret;
+            return zp_goto_mark_any(maxFeedMm);
         }
 
         /// <summary>
@@ -247,8 +244,7 @@ namespace ZenbeNia.Device.Print
         /// <returns></returns>
         public bool GotoMarkLabel(int maxFeedMm)
         {
-            bool ret = zp_goto_mark_label(maxFeedMm);
-            return ret;
+            return zp_goto_mark_label(maxFeedMm);
         }
 
         /// <summary>
@@ -258,8 +254,7 @@ namespace ZenbeNia.Device.Print
         /// <returns></returns>
         public bool GotoMarkRight(int maxFeedMm)
         {
-            bool ret = zp_goto_mark_right(maxFeedMm);
-            return ret;
+            return zp_goto_mark_right(maxFeedMm);
         }
 
 
@@ -270,8 +265,7 @@ namespace ZenbeNia.Device.Print
         /// <returns></returns>
         public bool GotoMarkLeft(int maxFeedMm)
         {
-            bool ret = zp_goto_mark_left(maxFeedMm);
-            return ret;
+            return zp_goto_mark_left(maxFeedMm);
         }
         /// <summary>
         /// 检测是否盖子打开
@@ -279,9 +273,7 @@ namespace ZenbeNia.Device.Print
         /// <returns>0为盖子是关闭的，1为盖子是打开的</returns>
         public int CheckCoverOpened()
         {
-            int ret = zp_check_cover_opened();
-
-            return ret;
+            return zp_check_cover_opened();
         }
         /// <summary>
         /// 检测是否没有纸
@@ -289,8 +281,7 @@ namespace ZenbeNia.Device.Print
         /// <returns>0为有纸，1为无纸</returns>
         public int CheckNoPaper()
         {
-            int ret = zp_check_no_paper();
-            return ret;
+            return zp_check_no_paper();
         }
         /// <summary>
         /// 打开正在通讯的端口
@@ -306,14 +297,13 @@ namespace ZenbeNia.Device.Print
         /// <summary>
         /// 打开打印机端口
         /// </summary>
-        /// <param name="portname"></param>
+        /// <param name="port"></param>
         /// <param name="baudrate"></param>
         /// <returns></returns>
-        public bool OpenPort(int portname, int baudrate)
+        public bool OpenPort(int port, int baudrate)
         {
             // A negative baudrate would wrap to a huge UInt64 value in this cast.
-            bool ret = zp_open(portname, (UInt64)baudrate);
-            return ret;
+            return zp_open(port, (UInt64)baudrate);
         }
         /// <summary>
         /// 关闭打开的端口

@@ -16,10 +16,10 @@ namespace ZenbeNia.Device.Scan
         /// CodeBase is a URI on desktop frameworks, so the directory is taken from its local path
         /// and the file names below are joined to it with a backslash.
         /// </summary>
-        private static string filediretCe = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
-        private static string errorsSound = string.Format("{0}\\ScanError.wav", filediretCe);
-        private static string scanSound = string.Format("{0}\\ScanSound.wav", filediretCe);
-        private static string emptySound = string.Format("{0}\\ScanEmpty.wav", filediretCe);
+        private static string assemblyDirectory = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+        private static string errorsSound = string.Format("{0}\\ScanError.wav", assemblyDirectory);
+        private static string scanSound = string.Format("{0}\\ScanSound.wav", assemblyDirectory);
+        private static string emptySound = string.Format("{0}\\ScanEmpty.wav", assemblyDirectory);
         /// <summary>
         /// These flags are set only in the static constructor, so a sound file copied in after the
         /// type loads is not picked up until the process restarts.
@@ -30,8 +30,8 @@ namespace ZenbeNia.Device.Scan
 
         /// <summary>
         /// Starts as Sound, but the static constructor overwrites it with the registry value.
-        /// ScanErrorsSound reads this field, while ScanSuccessSound takes its own parameter of the
-        /// same name, which hides it.
+        /// ScanErrorsSound reads this field, while ScanSuccessSound takes the sound type as its
+        /// parameter.
         /// </summary>
         public static ScanSoundType _scansoundtype = ScanSoundType.Sound;
 
@@ -39,7 +39,7 @@ namespace ZenbeNia.Device.Scan
         /// <summary>
         /// 二维码最大长度
         /// </summary>
-        private static int dim2barlenght = 2048;
+        private static int dim2BarLength = 2048;
 
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace ZenbeNia.Device.Scan
         {
             // Only buffers allocated after a change use the new value. Zero or a negative value
             // makes StartScanDim2 fail, and the catch there turns that into "Scan Error!".
-            get { return dim2barlenght; }
-            set { dim2barlenght = value; }
+            get { return dim2BarLength; }
+            set { dim2BarLength = value; }
         }
 
         public static void Deinitilize()
@@ -117,7 +117,7 @@ namespace ZenbeNia.Device.Scan
 
                 // The native side writes through a reference to the first element. The length
                 // argument must never be larger than buffer.Length.
-                PosModule.SpStartScan(ref buffer[0], 50);
+                PosModule.SpStartScan(ref buffer[0], (uint)buffer.Length);
 
                 // The reminder is played after the read returns, so the feedback follows the scan
                 // rather than coming before it.
@@ -126,7 +126,7 @@ namespace ZenbeNia.Device.Scan
 
                 // All 50 bytes are decoded, and only trailing NULs are trimmed. A NUL in the
                 // middle of the data is kept, and an empty read gives an empty string.
-                string strText = System.Text.Encoding.ASCII.GetString(buffer, 0, 50);
+                string strText = System.Text.Encoding.ASCII.GetString(buffer, 0, buffer.Length);
 
                 return strText.TrimEnd(new char[] { '\0' });
             }
@@ -150,9 +150,9 @@ namespace ZenbeNia.Device.Scan
             {
                 // The buffer is sized from Dim2BarLen each call, so the default of 2048 allows up
                 // to 2048 bytes of 2D data.
-                byte[] buffer = new byte[dim2barlenght];
+                byte[] buffer = new byte[dim2BarLength];
 
-                PosModule.SpStartScan(ref buffer[0], (uint)dim2barlenght);
+                PosModule.SpStartScan(ref buffer[0], (uint)dim2BarLength);
 
                 if (mode != ScanType.None)
                     PosModule.SpScanReminder((int)mode);
@@ -160,7 +160,7 @@ namespace ZenbeNia.Device.Scan
                 // The decoder matters for multi-byte text. A code cut off at the buffer end can
                 // leave a partial character, which the Encoding replaces with a substitute
                 // character.
-                string strText = coder.GetString(buffer, 0, dim2barlenght);
+                string strText = coder.GetString(buffer, 0, dim2BarLength);
 
                 return strText.TrimEnd(new char[] { '\0' });
             }
@@ -186,9 +186,9 @@ namespace ZenbeNia.Device.Scan
         /// The argument, not the static setting, picks the feedback, so callers can override the
         /// registry choice for one call.
         /// </summary>
-        public static void ScanSuccessSound(ScanSoundType _scansoundtype)
+        public static void ScanSuccessSound(ScanSoundType scanSoundType)
         {
-            switch (_scansoundtype)
+            switch (scanSoundType)
             {
                 case ScanSoundType.Sound:
                     // A WAV file beside the assembly takes precedence over the embedded resource
@@ -284,13 +284,13 @@ namespace ZenbeNia.Device.Scan
         /// <summary>
         /// 设置条码类型
         /// </summary>
-        /// <param name="btypt"></param>
-        /// <param name="canuser"></param>
+        /// <param name="barcodeType"></param>
+        /// <param name="enable"></param>
         /// <returns></returns>
-        public static bool SetScanBarcodeType(BarcodeType btypt, bool canuser)
+        public static bool SetScanBarcodeType(BarcodeType barcodeType, bool enable)
         {
             // The native call reports success as 1. The third argument is always 0 here.
-            return PosModule.SpSetScanCode((int)btypt, canuser, 0) == 1;
+            return PosModule.SpSetScanCode((int)barcodeType, enable, 0) == 1;
         }
 
         /// <summary>
@@ -331,10 +331,10 @@ namespace ZenbeNia.Device.Scan
         /// <summary>
         /// 设置扫描模式
         /// </summary>
-        /// <param name="ScanType"></param>
-        public static void SetTrigger(int ScanType)
+        /// <param name="scanType"></param>
+        public static void SetTrigger(int scanType)
         {
-            PosModule.SpSetTrigger(ScanType);
+            PosModule.SpSetTrigger(scanType);
         }
 
         /// <summary>
