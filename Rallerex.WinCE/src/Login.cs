@@ -157,9 +157,9 @@ namespace Rallerex.WinCE
                         return;
                     }
                     // 保存服务器地址，下次启动直接连接
-                    XmlDocument XMLDoc = new XmlDocument();
-                    XMLDoc.AppendChild(XMLDoc.CreateElement("ip")).InnerText = textBox1.Text.Trim();
-                    XMLDoc.Save(IOServices.XmlConfig);
+                    XmlDocument xmlDoc = new XmlDocument();
+                    xmlDoc.AppendChild(xmlDoc.CreateElement("ip")).InnerText = textBox1.Text.Trim();
+                    xmlDoc.Save(IOServices.XmlConfig);
                 }
                 user = IOServices.WCF.Login(textBox2.Text.Trim(), textBox3.Text, IOServices.key);
                 IOServices.CursorEnd();

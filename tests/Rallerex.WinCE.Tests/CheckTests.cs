@@ -10,13 +10,13 @@ using Rallerex.WinCE.Stock;
 namespace Rallerex.WinCE.Tests
 {
     /// <summary>
-    /// The stock-take jobs of the Check form on plan PD20261201, with the scan key (value 131) in
+    /// Stock-taking in the Check form on plan PD20261201, with the scan key (F20, value 131) in
     /// its scan boxes reading the stand-in's scan file.
     /// </summary>
     [TestFixture]
     public class CheckTests
     {
-        private const Keys ScanKey = (Keys)131;
+        private const Keys ScanKey = Keys.F20;
         private const string Plan = "PD20261201";
         private Check check;
 

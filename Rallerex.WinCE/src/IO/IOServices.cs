@@ -59,34 +59,34 @@ namespace Rallerex.WinCE.IO
         /// <returns></returns>
         public static bool WCF_Connection()
         {
-            bool Success = false;
-            string File = XmlConfig;
+            bool success = false;
+            string file = XmlConfig;
             string ip = "";
-            if (System.IO.File.Exists(File))
+            if (File.Exists(file))
             {
                 try
                 {
-                    XmlDocument XMLDoc = new XmlDocument();
+                    XmlDocument xmlDoc = new XmlDocument();
 
-                    XMLDoc.Load(File);
+                    xmlDoc.Load(file);
 
-                    ip = XMLDoc.FirstChild.InnerText;
+                    ip = xmlDoc.FirstChild.InnerText;
 
-                    Success = WCF_Connection(ip);
+                    success = WCF_Connection(ip);
                 }
                 catch (Exception ex)
                 {
                     // Only an unreadable file is dropped; a failed connection keeps the saved address.
                     if (ex is XmlException)
                     {
-                        System.IO.File.Delete(File);
+                        File.Delete(file);
                     }
 
                     AlertWrong(ErrMessage(ex.Message));
                 }
             }
 
-            return Success;
+            return success;
         }
 
         /// <summary>
@@ -100,8 +100,7 @@ namespace Rallerex.WinCE.IO
                 WCF = new RallerexServices.RallerexServices();
             }
             WCF.Url = "http://" + ip + "/RallerexServices.svc";
-            string jam = WCF.Connection(key);
-            if (jam.Equals(key))
+            if (WCF.Connection(key).Equals(key))
             {
                 return true;
             }
@@ -115,27 +114,27 @@ namespace Rallerex.WinCE.IO
         /// <summary>
         /// 截取返回异常信息
         /// </summary>
-        /// <param name="Line"></param>
+        /// <param name="line"></param>
         /// <returns></returns>
-        public static string ErrMessage(string Line)
+        public static string ErrMessage(string line)
         {
             string[] value;
 
-            value = Regex.Split(Line, "System.Exception: ", RegexOptions.IgnoreCase);
+            value = Regex.Split(line, "System.Exception: ", RegexOptions.IgnoreCase);
             if (value.Length > 1)
             {
                 string[] array = Regex.Split(value[1], "\n", RegexOptions.IgnoreCase);
                 return array[0];
             }
 
-            value = Regex.Split(Line, "服务器无法处理请求。 ---> ", RegexOptions.IgnoreCase);
+            value = Regex.Split(line, "服务器无法处理请求。 ---> ", RegexOptions.IgnoreCase);
             if (value.Length > 1)
             {
                 string[] array = Regex.Split(value[1], "\n", RegexOptions.IgnoreCase);
                 return array[0];
             }
 
-            return Line;
+            return line;
         }
 
         /// <summary>
@@ -145,13 +144,13 @@ namespace Rallerex.WinCE.IO
         /// <returns></returns>
         public static bool Confirm(string msg)
         {
-            bool boole = true;
+            bool confirmed = true;
             DialogResult dr = MessageBox.Show(msg, "警 告", MessageBoxButtons.YesNo, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             if (dr == DialogResult.No)
             {
-                boole = false;
+                confirmed = false;
             }
-            return boole;
+            return confirmed;
         }
 
         /// <summary>
@@ -203,7 +202,7 @@ namespace Rallerex.WinCE.IO
         {
             string txt = "";
 
-            if (e.KeyValue == 131)
+            if (e.KeyCode == Keys.F20)
             {
                 txt = Scanner.StartScanDim2(ScanType.Code128, Encoding.UTF8);
 
@@ -222,17 +221,17 @@ namespace Rallerex.WinCE.IO
         /// <param name="e"></param>
         public static void MachineEvent(Control up, Control down, OKEvent ok, KeyEventArgs e)
         {
-            if (e.KeyValue == 38 && up != null)
+            if (e.KeyCode == Keys.Up && up != null)
             {
                 up.Focus();
             }
 
-            if (e.KeyValue == 40 && down != null)
+            if (e.KeyCode == Keys.Down && down != null)
             {
                 down.Focus();
             }
 
-            if (e.KeyValue == 13 && ok != null)
+            if (e.KeyCode == Keys.Enter && ok != null)
             {
                 ok();
             }
@@ -264,15 +263,15 @@ namespace Rallerex.WinCE.IO
             BarCodeInfo model = new BarCodeInfo();
             if (!String.IsNullOrEmpty(barcode))//-------------解析条形码
             {
-                string[] ar = barcode.Split('-');
+                string[] parts = barcode.Split('-');
 
-                model.Product = WCF.SearchProduct(ar[0], key);
+                model.Product = WCF.SearchProduct(parts[0], key);
 
-                model.BatchNo = ar[1];
+                model.BatchNo = parts[1];
 
-                model.HuoZhu = WCF.SearchCompany(Convert.ToInt32(ar[2]), true, key);
+                model.HuoZhu = WCF.SearchCompany(Convert.ToInt32(parts[2]), true, key);
 
-                model.SalseCompany = WCF.SearchCompany(Convert.ToInt32(ar[3]), true, key);
+                model.SalseCompany = WCF.SearchCompany(Convert.ToInt32(parts[3]), true, key);
 
                 if (model.Product == null || model.HuoZhu == null || model.SalseCompany == null) { throw new Exception(); }
             }
@@ -289,7 +288,7 @@ namespace Rallerex.WinCE.IO
         public static bool ToDecimal(TextBox txt, out decimal counts)
         {
             counts = 0;
-            bool boole = true;
+            bool valid = true;
             try
             {
                 counts = Convert.ToDecimal(txt.Text);
@@ -298,9 +297,9 @@ namespace Rallerex.WinCE.IO
             {
                 AlertWrong("请输入正确数字！");
                 txt.Focus();
-                boole = false;
+                valid = false;
             }
-            return boole;
+            return valid;
         }
 
         /// <summary>
@@ -329,30 +328,30 @@ namespace Rallerex.WinCE.IO
 
             foreach (var model in dataSources)
             {
-                var Item = new ListViewItem();
-                Item.Tag = model;
+                var item = new ListViewItem();
+                item.Tag = model;
 
-                foreach (var value in columns)
+                foreach (var column in columns)
                 {
-                    object ob = model.GetType().GetProperty(value).GetValue(model, null);
+                    object value = model.GetType().GetProperty(column).GetValue(model, null);
 
-                    if (ob == null) { ob = ""; }
+                    if (value == null) { value = ""; }
 
-                    if (value.Equals(firstField))
+                    if (column.Equals(firstField))
                     {
-                        Item.Text = ob.ToString();
+                        item.Text = value.ToString();
                     }
                     else
                     {
                         var sbItem = new ListViewItem.ListViewSubItem();
 
-                        sbItem.Text = ob.ToString();
+                        sbItem.Text = value.ToString();
 
-                        Item.SubItems.Add(sbItem);
+                        item.SubItems.Add(sbItem);
                     }
                 }
 
-                lv.Items.Add(Item);
+                lv.Items.Add(item);
             }
         }
         #endregion

@@ -462,7 +462,7 @@ namespace Rallerex.WinCE.Stock
             listBox1.Items.Add("盘点货位："+chkPlan._PlanBinName);
             listBox1.Items.Add("盘点物资："+chkPlan._PlanProductName);
             listBox1.Items.Add("盘点货主："+chkPlan._HuoZhu);
-            listBox1.Items.Add("盘点状态："+ChnagePlanStatus(chkPlan._PlanStatus));
+            listBox1.Items.Add("盘点状态："+PlanStatusText(chkPlan._PlanStatus));
             listBox1.Items.Add("盘点批次："+chkPlan._PlanBatchNO);
             listBox1.Items.Add("备注："+chkPlan._PlanMemo);
             listBox1.Items.Add("创建时间：" + chkPlan._CreateTime);
@@ -498,8 +498,8 @@ namespace Rallerex.WinCE.Stock
             // The two controls follow the scan order bin, pallet, item barcode, quantity: the box
             // before and the box after this one. The OK callback saves through button1_Click.
             IOServices.MachineEvent(textBox1,textBox2, new IOServices.OKEvent(() => { button1_Click(null, null); }), e);
-            // Only key value 131 reads a scan; other keys go only through MachineEvent.
-            if (e.KeyValue == 131)
+            // Only the scan key (F20) reads a scan; other keys go only through MachineEvent.
+            if (e.KeyCode == Keys.F20)
             {
                 tbCode.Text = IOServices.Scan(e);
                 if (!string.IsNullOrEmpty(tbCode.Text))
@@ -512,7 +512,7 @@ namespace Rallerex.WinCE.Stock
         /// <summary>
         /// Unknown status values show as an empty string.
         /// </summary>
-        private string ChnagePlanStatus(int status)
+        private string PlanStatusText(int status)
         {
             string str = "";
             switch (status)
@@ -557,8 +557,7 @@ namespace Rallerex.WinCE.Stock
                 return;
             }
             decimal checkCount;
-            bool success = IOServices.ToDecimal(textBox5, out checkCount);
-            if (!success)
+            if (!IOServices.ToDecimal(textBox5, out checkCount))
             {
                 IOServices.AlertWrong("请输入正确数量！");
                 tbCode.Focus();
@@ -659,7 +658,7 @@ namespace Rallerex.WinCE.Stock
         }
 
         /// <summary>
-        /// 物登条码
+        /// 物资条码
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -667,7 +666,7 @@ namespace Rallerex.WinCE.Stock
         {
             IOServices.MachineEvent(tbCode, textBox5, new IOServices.OKEvent(() => { button1_Click(null, null); }), e);
 
-            if (e.KeyValue == 131)
+            if (e.KeyCode == Keys.F20)
             {
                 textBox2.Text = IOServices.Scan(e);
                 if (!string.IsNullOrEmpty(textBox2.Text))
@@ -715,7 +714,7 @@ namespace Rallerex.WinCE.Stock
         private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
             IOServices.MachineEvent(null, tbCode, new IOServices.OKEvent(() => { button1_Click(null, null); }), e);
-            if (e.KeyValue == 131)
+            if (e.KeyCode == Keys.F20)
             {
                 textBox1.Text = IOServices.Scan(e);
             }
@@ -738,7 +737,7 @@ namespace Rallerex.WinCE.Stock
         private void textBox3_KeyDown(object sender, KeyEventArgs e)
         {
             IOServices.MachineEvent(null,null, new IOServices.OKEvent(() => { button2_Click(null, null); }), e);
-            if (e.KeyValue == 131)
+            if (e.KeyCode == Keys.F20)
             {
                 textBox3.Text = IOServices.Scan(e);
                 if (!string.IsNullOrEmpty(textBox3.Text))
