@@ -291,8 +291,7 @@ namespace ZenbeNia.Device.Print
         {
             // The port number comes from Printer.GetBthPrinterCom, and the baud rate is fixed at
             // 115200.
-            int port = Printer.GetBthPrinterCom();
-            return OpenPort(port, 115200);
+            return OpenPort(Printer.GetBthPrinterCom(), 115200);
         }
         /// <summary>
         /// 打开打印机端口
